@@ -3,7 +3,7 @@ using ReactiveUI.Fody.Helpers;
 namespace ReactiveUI.Tests;
 
 /// <summary>
-/// The 001 part's string resource ids, read through the Android runtime's stand-in.
+/// The ReactiveUI.Fody.Helpers library's string resource ids, read through the Android runtime's stand-in.
 /// </summary>
 public class ResourceTests
 {
